@@ -1,0 +1,10 @@
+namespace FuzzyStrings
+{
+    enum LcsDirection
+    {
+        None,
+        North,
+        West,
+        NorthWest
+    }
+}
