@@ -25,7 +25,7 @@ namespace PelmeRex
 
             Options cmdOptions = new Options();
 
-            if(Parser.Default.ParseArguments(args, cmdOptions))
+            if(new Parser().ParseArguments(() => cmdOptions, args).Tag == ParserResultType.Parsed)
             {
                 try
                 {
@@ -215,7 +215,6 @@ namespace PelmeRex
             [Option('b', "batchmode")]
             public bool batchMode { get; set; }
 
-            [HelpOption(HelpText = "Hilfe anzeigen")]
             public string GetUsage()
             {
                 var usage = new StringBuilder();

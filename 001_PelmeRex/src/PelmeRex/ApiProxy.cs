@@ -1,4 +1,4 @@
-using CSVImport;
+using static PelmeRex.CSVImport;
 using IO.EvroTroApi;
 using System;
 using System.Data.Services.Client;
