@@ -87,10 +87,9 @@ namespace PelmeRex
 
             foreach (var dataObject in dataObjects)
             {
-                // Decode runs before trimming; "null" is compared against the untrimmed value, so
-                // " null " stays as the text "null".
-                dataObject.PurgeEncoding();
+                // Trimming runs before decoding, so " null " is compared as "null" and gives null.
                 dataObject.TrimWhiteSpace();
+                dataObject.PurgeEncoding();
             }
             return dataObjects;
         }
@@ -98,11 +97,8 @@ namespace PelmeRex
         private MemoryStream ReadAndEncodeFile(string csvFilePath)
         {
             var fileContent = new StringBuilder();
-            Encoding encoding;
 
-            // Encoding.Default is only the fallback; a byte order mark in the file overrides it,
-            // and CurrentEncoding is read after the loop because detection happens on the first
-            // read.
+            // Encoding.Default is only the fallback; a byte order mark in the file overrides it.
             using (var streamReader = new StreamReader(csvFilePath, Encoding.Default, true))
             {
                 string line;
@@ -111,17 +107,14 @@ namespace PelmeRex
                     // Rewrites all line breaks as CRLF, whatever the file used.
                     fileContent.Append(line).Append("\r\n");
                 }
-
-                encoding = streamReader.CurrentEncoding;
             }
 
             // Umlauts are swapped for ASCII placeholders so their bytes survive the re-encoding
             // below and the second decode by the CSV reader unchanged.
             var escaped = fileContent.ToString().Encode().Replace("<", "&lt;").Replace(">", "&gt;");
 
-            // Re-encodes with the detected encoding; this writes no byte order mark, so the CSV
-            // reader falls back to its own default for this stream.
-            var byteArray = encoding.GetBytes(escaped);
+            // Re-encodes as UTF-8, the CSV reader's default for a stream with no byte order mark.
+            var byteArray = Encoding.UTF8.GetBytes(escaped);
 
             return new MemoryStream(byteArray);
         }
@@ -223,7 +216,7 @@ namespace PelmeRex
             [CsvColumn(FieldIndex = 6, Name = "Kunde")]
             public string Kunde { get; set; }
 
-            [CsvColumn(FieldIndex = 7, Name = "Tätigkeit")]
+            [CsvColumn(FieldIndex = 7, Name = "Taetigkeit")]
             public string Taetigkeit { get; set; }
 
             [CsvColumn(FieldIndex = 9, Name = "Abrechenbar")]
