@@ -351,8 +351,8 @@ namespace ELVIFEN.PortableBase
             switch (DataType)
             {
                 case DataTypes.Boolean:
-                    // Any value other than "0", including null, is shown as yes.
-                    return currentValue == "0" ? PortableResources.Nein : PortableResources.Ja;
+                    // Only the stored "1" is shown as yes; null and any other value as no.
+                    return currentValue == "1" ? PortableResources.Ja : PortableResources.Nein;
 
                 case CustomFieldDescriptionBase.DataTypes.Numeric:
                 case CustomFieldDescriptionBase.DataTypes.ComboBox:

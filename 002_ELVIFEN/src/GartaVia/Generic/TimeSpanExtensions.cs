@@ -21,7 +21,7 @@ namespace GartaVia.Generic
         {
             // Uses absolute values so the minus sign appears once: -1h05m gives "-1:05". Spans
             // shorter than a minute in either direction show as "0:00", with no sign.
-            if (timeSpan.TotalSeconds < 0)
+            if (timeSpan.TotalMinutes <= -1)
             {
                 return "-" + ((int)Math.Abs(timeSpan.TotalHours)) + @":" + (Math.Abs(timeSpan.Minutes) < 10 ? "0" + Math.Abs(timeSpan.Minutes) : Math.Abs(timeSpan.Minutes).ToString());
             }
