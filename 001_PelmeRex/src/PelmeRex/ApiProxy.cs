@@ -98,7 +98,7 @@ namespace PelmeRex
                 string name = project.Kunde?.ToLower();
 
                 // A null client name compares against null and normally finds no client, so the
-                // project is stored with ClientID 0.
+                // project is stored without a client.
                 Client client = _dataSourceWrapper.Clients.Where(c => c.Name.ToLower() == name).FirstOrDefault();
                 if (!string.IsNullOrEmpty(project.Kunde) && client == null)
                 {
@@ -127,7 +127,7 @@ namespace PelmeRex
                    
                 // When a new client was created, its ID is read after SaveChanges, so the client
                 // save has to come before this line.
-                _dataSourceWrapper.AddProject(new Project { Name = project.Projekt, Active = true, ClientID = client == null ? 0 : client.ID });
+                _dataSourceWrapper.AddProject(new Project { Name = project.Projekt, Active = true, ClientID = client?.ID });
                 try
                 {
                     _dataSourceWrapper.SaveChanges();
@@ -233,14 +233,15 @@ namespace PelmeRex
                 .ToList()
                 .Where(p => {
                     bool taskIsIdentic;
-                    // When neither side has a task, the task and project are not compared at all.
+                    // When neither side has a task, only the project is compared.
                     if (p.Task != null || !string.IsNullOrEmpty(timeEntry.Taetigkeit)) 
                         taskIsIdentic = (p.Task != null && p.Task.Description == timeEntry.Taetigkeit && p.Project.Name == timeEntry.Projekt);
                     else 
-                        taskIsIdentic = true;
+                        taskIsIdentic = p.Project.Name == timeEntry.Projekt;
 
+                    // The hours are compared as the float they were read as.
                     return taskIsIdentic
-                         && ((p.EndTime ?? DateTime.Now) - p.StartTime).TotalHours == timeEntry.Stunden
+                         && (float)((p.EndTime ?? DateTime.Now) - p.StartTime).TotalHours == timeEntry.Stunden
                          && p.Comment == timeEntry.Kommentar;
                 }).ToList().Count;
         }
@@ -261,7 +262,8 @@ namespace PelmeRex
                     .ToList()
                     .Where(p => 
                         (p.Task == null && string.IsNullOrEmpty(timeEntry.Taetigkeit)
-                            || p.Task != null && p.Task.Description == timeEntry.Taetigkeit && p.Project.Name == timeEntry.Projekt)
+                            || p.Task != null && p.Task.Description == timeEntry.Taetigkeit)
+                        && p.Project.Name == timeEntry.Projekt
                         && p.Comment == timeEntry.Kommentar).ToList().Count;
         }
 
@@ -323,7 +325,7 @@ namespace PelmeRex
 
             // First throws if no project matches; a project with a client only matches when Kunde
             // equals its client name, case-insensitively.
-            var projectId = cachedProjects.Where(p => p.Name.ToLower() == timeEntry.Projekt.ToLower() && ((string.IsNullOrEmpty(timeEntry.Kunde) && p.ClientID == null) || (p.Client != null && p.Client.Name.ToLower() == timeEntry.Kunde.ToLower()))).ToList().First().ID;           
+            var projectId = cachedProjects.Where(p => p.Name.ToLower() == timeEntry.Projekt.ToLower() && ((string.IsNullOrEmpty(timeEntry.Kunde) && p.ClientID == null) || (p.Client != null && p.Client.Name.ToLower() == (timeEntry.Kunde ?? "").ToLower()))).ToList().First().ID;           
 
             return new TimeEntry
             {
@@ -342,7 +344,7 @@ namespace PelmeRex
         {
             // Same project lookup as for duration entries; the project must already exist, which
             // PrepareAddingTimeEntry ensures.
-            int projectId = cachedProjects.Where(p => p.Name.ToLower() == timeEntry.Projekt.ToLower() && ((string.IsNullOrEmpty(timeEntry.Kunde) && p.ClientID == null) || (p.Client != null && p.Client.Name.ToLower() == timeEntry.Kunde.ToLower()))).ToList().First().ID;
+            int projectId = cachedProjects.Where(p => p.Name.ToLower() == timeEntry.Projekt.ToLower() && ((string.IsNullOrEmpty(timeEntry.Kunde) && p.ClientID == null) || (p.Client != null && p.Client.Name.ToLower() == (timeEntry.Kunde ?? "").ToLower()))).ToList().First().ID;
 
             return new TimeEntry
             {
