@@ -95,7 +95,7 @@ namespace EvroTroApiStandIn
         {
             var path = Regex.Match(request.Url.AbsolutePath, @"^/V1/Api\.svc/(\w+)(\(\))?$");
             var setName = path.Groups[1].Value;
-            var set = setName == "AccountSettings" ? null : Set(setName);
+            var set = Set(setName);
             if (!path.Success || (set == null && setName != "AccountSettings"))
             {
                 throw new ApiError(404, "ResourceNotFound", "Die angefragte Ressource existiert nicht.");
