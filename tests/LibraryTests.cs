@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using ELVIFEN.PortableBase;
 using FuzzyStrings;
@@ -122,6 +123,13 @@ namespace Tests
             Assert.Equal("{0} Minuten", Time._0__Minuten);
             Assert.Equal("Gestern", Reports.Gestern);
             Assert.Equal("Das Feld {0} muss eine Groesse von maximal {1} Zeichen haben.", PortableResources.Das_Feld__0__muss_eine_Groesse_von_maximal__1__Zeichen_haben_);
+            Assert.Equal("(Achtung: Wenn Sie den Datentyp des Zusatzfeldes ändern, werden alle bisher in dem Zusatzfeld erfassten Daten gelöscht!)",
+                CompanyOptions.Achtung__Wenn_Sie_den_Datentyp_des_Zusatzfeldes_ändern__werden_alle_bisher_in_dem_Zusatzfeld_erfassten_Daten_gelöscht_);
+
+            var withoutText = new[] { typeof(Admin), typeof(CompanyOptions), typeof(ConstantIDs), typeof(General), typeof(MetaDataLoc), typeof(Profile), typeof(Time), typeof(Reports), typeof(PortableResources) }
+                .SelectMany(type => type.GetProperties(BindingFlags.Public | BindingFlags.Static).Where(property => property.PropertyType == typeof(string))
+                    .Where(property => property.GetValue(null) == null).Select(property => type.Name + "." + property.Name));
+            Assert.Empty(withoutText);
         }
     }
 }
