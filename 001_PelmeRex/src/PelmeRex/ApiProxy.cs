@@ -57,7 +57,7 @@ namespace PelmeRex
 
         public void RefreshClients()
         {
-            projectsChanged = false;
+            clientsChanged = false;
         }
 
         public bool ProjectExists(string projectName, string clientName)
@@ -111,11 +111,13 @@ namespace PelmeRex
                     catch(Exception e)
                     {
                         // A duplicate-resource error from the service means another save already
-                        // created the client; the import carries on with the missing ID.
+                        // created the client; the import carries on with that client.
                         if (e.InnerException != null 
                             && e.InnerException.Message.Contains("ELVIFENDuplicateResourceError"))
                         {
-                            // Duplicate client names are ignored.
+                            // The unsaved client is dropped and the stored one is looked up.
+                            _dataSourceWrapper.Reset();
+                            client = _dataSourceWrapper.Clients.Where(c => c.Name.ToLower() == name).FirstOrDefault();
                         }
                         else
                         {
@@ -169,9 +171,9 @@ namespace PelmeRex
             if (tasksChanged) 
                 RefreshTasks();
 
-            // Task descriptions match case-sensitively here, while the ID lookups further down
-            // lower-case both sides.
-            return cachedTasks.Where(p => p.Description == taskName).ToList().Any();
+            // Task descriptions match case-insensitively, as in the ID lookups further down.
+            string name = taskName?.ToLower();
+            return cachedTasks.Where(p => p.Description.ToLower() == name).ToList().Any();
         }
 
         private bool tasksChanged = true;
