@@ -45,6 +45,20 @@ namespace Tests
         }
 
         [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ContainerKeepsANullSlotEmptyAndStringsWhole(bool withJsonParser)
+        {
+            var json = "{" + string.Join(",", Slots.Select(slot => "\"" + slot + "\":" + (slot == "Client1" ? "null"
+                : "{\"Description\":\"Weg {hin, zurück}\",\"CustomFieldType\":2,\"Unit\":\"km, gerundet\",\"Summable\":false}"))) + "}";
+
+            var container = withJsonParser ? ClientSideCustomFieldDescriptionsContainer.Deserialize(json) : ClientSideCustomFieldDescriptionsContainer.RegexDeserialize(json);
+
+            Assert.Equal(new[] { "Weg {hin, zurück}", "km, gerundet" }, new[] { container.TimeEntry5.Description, container.TimeEntry5.Unit });
+            Assert.Null(withJsonParser ? (object)container.Client1 : container.Client1.Description);
+        }
+
+        [Theory]
         [InlineData("ab", "abcd", false, "ab", 0.5)]
         [InlineData("ABC", "abc", false, "abc", 1.0)]
         [InlineData("ABC", "abc", true, "", 0.0)]

@@ -17,12 +17,11 @@ namespace ELVIFEN.PortableBase
             get { return _timeEntry1; }
             set
             {
-                // The setter dereferences the value, so assigning null throws; the same holds for
-                // every slot below.
+                // A null value leaves the slot empty; the same holds for every slot below.
                 _timeEntry1 = value;
                 // Overwrites any CustomFieldIndex the description already had, so sharing one
                 // instance between two slots leaves it with the index of the last slot set.
-                _timeEntry1.CustomFieldIndex = 1;
+                if (_timeEntry1 != null) _timeEntry1.CustomFieldIndex = 1;
             }
         }
 
@@ -33,7 +32,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _timeEntry2 = value;
-                _timeEntry2.CustomFieldIndex = 2;
+                if (_timeEntry2 != null) _timeEntry2.CustomFieldIndex = 2;
             }
         }
 
@@ -44,7 +43,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _timeEntry3 = value;
-                _timeEntry3.CustomFieldIndex = 3;
+                if (_timeEntry3 != null) _timeEntry3.CustomFieldIndex = 3;
             }
         }
 
@@ -55,7 +54,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _timeEntry4 = value;
-                _timeEntry4.CustomFieldIndex = 4;
+                if (_timeEntry4 != null) _timeEntry4.CustomFieldIndex = 4;
             }
         }
 
@@ -66,7 +65,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _timeEntry5 = value;
-                _timeEntry5.CustomFieldIndex = 5;
+                if (_timeEntry5 != null) _timeEntry5.CustomFieldIndex = 5;
             }
         }
 
@@ -77,7 +76,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _client1 = value;
-                _client1.CustomFieldIndex = 1;
+                if (_client1 != null) _client1.CustomFieldIndex = 1;
             }
         }
 
@@ -88,7 +87,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _client2 = value;
-                _client2.CustomFieldIndex = 2;
+                if (_client2 != null) _client2.CustomFieldIndex = 2;
             }
         }
 
@@ -99,7 +98,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _client3 = value;
-                _client3.CustomFieldIndex = 3;
+                if (_client3 != null) _client3.CustomFieldIndex = 3;
             }
         }
 
@@ -110,7 +109,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _client4 = value;
-                _client4.CustomFieldIndex = 4;
+                if (_client4 != null) _client4.CustomFieldIndex = 4;
             }
         }
 
@@ -121,7 +120,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _client5 = value;
-                _client5.CustomFieldIndex = 5;
+                if (_client5 != null) _client5.CustomFieldIndex = 5;
             }
         }
 
@@ -132,7 +131,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _project1 = value;
-                _project1.CustomFieldIndex = 1;
+                if (_project1 != null) _project1.CustomFieldIndex = 1;
             }
         }
 
@@ -143,7 +142,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _project2 = value;
-                _project2.CustomFieldIndex = 2;
+                if (_project2 != null) _project2.CustomFieldIndex = 2;
             }
         }
 
@@ -154,7 +153,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _project3 = value;
-                _project3.CustomFieldIndex = 3;
+                if (_project3 != null) _project3.CustomFieldIndex = 3;
             }
         }
 
@@ -165,7 +164,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _project4 = value;
-                _project4.CustomFieldIndex = 4;
+                if (_project4 != null) _project4.CustomFieldIndex = 4;
             }
         }
 
@@ -176,7 +175,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _project5 = value;
-                _project5.CustomFieldIndex = 5;
+                if (_project5 != null) _project5.CustomFieldIndex = 5;
             }
         }
 
@@ -187,7 +186,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _task1 = value;
-                _task1.CustomFieldIndex = 1;
+                if (_task1 != null) _task1.CustomFieldIndex = 1;
             }
         }
 
@@ -198,7 +197,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _task2 = value;
-                _task2.CustomFieldIndex = 2;
+                if (_task2 != null) _task2.CustomFieldIndex = 2;
             }
         }
 
@@ -209,7 +208,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _task3 = value;
-                _task3.CustomFieldIndex = 3;
+                if (_task3 != null) _task3.CustomFieldIndex = 3;
             }
         }
 
@@ -220,7 +219,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _task4 = value;
-                _task4.CustomFieldIndex = 4;
+                if (_task4 != null) _task4.CustomFieldIndex = 4;
             }
         }
 
@@ -231,7 +230,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _task5 = value;
-                _task5.CustomFieldIndex = 5;
+                if (_task5 != null) _task5.CustomFieldIndex = 5;
             }
         }
 
@@ -242,7 +241,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _user1 = value;
-                _user1.CustomFieldIndex = 1;
+                if (_user1 != null) _user1.CustomFieldIndex = 1;
             }
         }
 
@@ -253,7 +252,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _user2 = value;
-                _user2.CustomFieldIndex = 2;
+                if (_user2 != null) _user2.CustomFieldIndex = 2;
             }
         }
 
@@ -264,7 +263,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _user3 = value;
-                _user3.CustomFieldIndex = 3;
+                if (_user3 != null) _user3.CustomFieldIndex = 3;
             }
         }
 
@@ -275,7 +274,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _user4 = value;
-                _user4.CustomFieldIndex = 4;
+                if (_user4 != null) _user4.CustomFieldIndex = 4;
             }
         }
 
@@ -286,7 +285,7 @@ namespace ELVIFEN.PortableBase
             set
             {
                 _user5 = value;
-                _user5.CustomFieldIndex = 5;
+                if (_user5 != null) _user5.CustomFieldIndex = 5;
             }
         }
 
@@ -354,16 +353,16 @@ namespace ELVIFEN.PortableBase
 
         private static string GetStringJsonProperty(string CustomFieldName, string propertyName, string json)
         {
-            // Matches the first occurrence of the slot name, then the first brace after it, then
-            // the first "property": after that, and captures lazily up to the next comma or
-            // closing brace. So a string value that contains a comma or brace is cut short. The
-            // slot name is also matched as a prefix, so "Client1" would match inside a longer name
-            // such as "Client10". Property names are matched with no space before the colon, so
+            // Matches the slot name with its null or its object, then the first "property": in
+            // that object, and captures a whole string value or lazily up to the next comma or
+            // closing brace. Property names are matched with no space before the colon, so
             // whitespace after the colon ends up in the capture.
-            var pattern = CustomFieldName + ".*?{.*?\"" + propertyName + "\":(.*?)[,}]";
-            var group = System.Text.RegularExpressions.Regex.Match(json, pattern).Groups[1];
-            // With no match, Captures is empty and indexing it throws.
-            var result = group.Captures[0].ToString();
+            var pattern = CustomFieldName + "\"\\s*:\\s*(?:null|{.*?\"" + propertyName + "\":(\"(?:\\\\.|[^\"\\\\])*\"|.*?)[,}])";
+            var match = System.Text.RegularExpressions.Regex.Match(json, pattern);
+            var group = match.Groups[1];
+            // A null slot gives null for each of its properties. With no match, Captures is empty
+            // and indexing it throws.
+            var result = match.Success && !group.Success ? "null" : group.Captures[0].ToString();
             // A JSON null literal becomes a C# null, which the int and bool readers turn into 0
             // and false.
             if (result == "null")
