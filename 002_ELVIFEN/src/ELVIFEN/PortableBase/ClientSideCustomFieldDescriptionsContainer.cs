@@ -353,9 +353,9 @@ namespace ELVIFEN.PortableBase
 
         private static string GetStringJsonProperty(string CustomFieldName, string propertyName, string json)
         {
-            // Matches the slot name with its null or its object, then the first "property": in
-            // that object, and captures a whole string value or lazily up to the next comma or
-            // closing brace. Property names are matched with no space before the colon, so
+            // Matches the slot name with its null or its object, then the first "property": after
+            // that object's brace, and captures a whole string value or lazily up to the next comma
+            // or closing brace. Property names are matched with no space before the colon, so
             // whitespace after the colon ends up in the capture.
             var pattern = CustomFieldName + "\"\\s*:\\s*(?:null|{.*?\"" + propertyName + "\":(\"(?:\\\\.|[^\"\\\\])*\"|.*?)[,}])";
             var match = System.Text.RegularExpressions.Regex.Match(json, pattern);
