@@ -1,5 +1,6 @@
 using static PelmeRex.CSVImport;
 using IO.EvroTroApi;
+using ELVIFEN.Core.Models;
 using System;
 using System.Data.Services.Client;
 using System.Data.Services.Common;
@@ -337,7 +338,7 @@ namespace PelmeRex
                 TaskID = !string.IsNullOrEmpty(timeEntry.Taetigkeit) ? (_dataSourceWrapper.Tasks.Where(t => t.Description.ToLower() == timeEntry.Taetigkeit.ToLower()).ToList().First().ID) : (int?)null,
                 Billable = timeEntry.Abrechenbar != "Nein",
                 Comment = timeEntry.Kommentar,
-                TypeID = 1, // Dauer
+                TypeID = (int)TimeEntryType.Duration,
                 UserID = user.ID
             };
         }
@@ -358,7 +359,7 @@ namespace PelmeRex
                     : (int?)null,
                 Billable = timeEntry.Abrechenbar != "Nein",
                 Comment = timeEntry.Kommentar,
-                TypeID = 2, // StartEnd
+                TypeID = (int)TimeEntryType.StartEnd,
                 UserID = user.ID
             };
         }
