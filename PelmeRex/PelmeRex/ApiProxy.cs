@@ -231,8 +231,7 @@ namespace PelmeRex
                 .Expand("Task")
                 .Where(p => p.StartTime == timeEntry.Datum 
                     && p.User.FirstName == timeEntry.Vorname
-                    && p.User.LastName == timeEntry.Nachname
-                    && p.StartTime == timeEntry.Datum)
+                    && p.User.LastName == timeEntry.Nachname)
                 .ToList()
                 .Where(p => {
                     bool taskIsIdentic;
