@@ -334,7 +334,7 @@ namespace PelmeRex
                 StartTime = timeEntry.Datum,
                 EndTime = timeEntry.Datum.AddHours(timeEntry.Stunden),
                 ProjectID = projectId,
-                TaskID = !string.IsNullOrEmpty(timeEntry.Taetigkeit) ? (_dataSourceWrapper.Tasks.Where(t => t.Description.ToLower() == timeEntry.Taetigkeit.ToLower()).ToList().First().ID) : (int?)null,
+                TaskID = taskId,
                 Billable = timeEntry.Abrechenbar != "Nein",
                 Comment = timeEntry.Kommentar,
                 TypeID = (int)TimeEntryType.Duration,
