@@ -93,11 +93,10 @@ namespace PelmeRex
             var lineNumber = 1;
             foreach (var timeEntry in timeEntries)
             {
-                var entry = timeEntry;
                 // Counts identical rows in the file so that n duplicates in the file are only
                 // skipped once the server already holds n of them; this rescans the list per row,
                 // quadratic in file size.
-                var occurrencesInCsvFile = timeEntries.Where(t => t.GetCsvContent() == entry.GetCsvContent()).Count();
+                var occurrencesInCsvFile = timeEntries.Where(t => t.GetCsvContent() == timeEntry.GetCsvContent()).Count();
 
                 try {
                     var numAlreadyExisting = proxy.NumAlreadyExistingIdenticTimeEntries(timeEntry);
