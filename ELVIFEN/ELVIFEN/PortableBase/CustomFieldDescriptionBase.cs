@@ -134,8 +134,7 @@ namespace ELVIFEN.PortableBase
                     float dummy;
                     // Stored values are parsed with invariant culture and entered values with the
                     // thread's current culture.
-                    var pasre = BetterTryParseFloat(value, out dummy, expectDBFormat);
-                    return pasre;
+                    return BetterTryParseFloat(value, out dummy, expectDBFormat);
                     
 
                 case CustomFieldTypes.Integer:
@@ -280,7 +279,7 @@ namespace ELVIFEN.PortableBase
                         ret = fRet.ToString("N2");
                     }
                     else                    
-                        ret = Convert.ToString(fRet.ToString());
+                        ret = fRet.ToString();
                     
                 }
             }                        
@@ -354,8 +353,8 @@ namespace ELVIFEN.PortableBase
                     // Only the stored "1" is shown as yes; null and any other value as no.
                     return currentValue == "1" ? PortableResources.Ja : PortableResources.Nein;
 
-                case CustomFieldDescriptionBase.DataTypes.Numeric:
-                case CustomFieldDescriptionBase.DataTypes.ComboBox:
+                case DataTypes.Numeric:
+                case DataTypes.ComboBox:
                     if (currentValue.IsNothing() && omitIfNull)
                         return null;
 
