@@ -56,7 +56,7 @@ namespace FuzzyStrings
                         int k = run_length[i - 1, j - 1];
                         // Adding (k+1)^2 - k^2 makes a run of length r add r^2 in total, so "abc"
                         // matched as one run scores 9 while three separate single matches score 3.
-                        C[i, j] = C[i - 1, j - 1] + LongestCommonSubsequenceExtensions.Square(k + 1) - LongestCommonSubsequenceExtensions.Square(k);
+                        C[i, j] = C[i - 1, j - 1] + Square(k + 1) - Square(k);
                         D[i, j] = LcsDirection.NorthWest;
                         run_length[i, j] = k + 1;
                     }
@@ -121,10 +121,9 @@ namespace FuzzyStrings
 
             // The weighted score is divided by m*n, so two identical 3-character strings give 9/9
             // = 1, while "ab" against "abcd" gives 4/8 = 0.5.
-            double retLcsCoef = lcsLength / ((double)m * (double)n);
+            double retLcsCoef = lcsLength / ((double)m * n);
 
-            LCSResult result = new LCSResult(strLcs, retLcsCoef);
-            return result;
+            return new LCSResult(strLcs, retLcsCoef);
         }
 
         private static int Square(int k)
