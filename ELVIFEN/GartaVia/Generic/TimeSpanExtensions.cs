@@ -98,7 +98,7 @@ namespace GartaVia.Generic
                 case 53:
                     // Week 53 is kept only if 31 December falls on Thursday through Saturday.
                     // Otherwise the date lies in week 1 of the next year.
-                    if ((int)ey.DayOfWeek < 4) nWeekNO = 1;
+                    if (ey.DayOfWeek < DayOfWeek.Thursday) nWeekNO = 1;
                     break;
                 default:
                     break;
