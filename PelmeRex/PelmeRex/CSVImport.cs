@@ -294,12 +294,12 @@ namespace PelmeRex
                 }
             }
 
-            private static string decimalToTimeString(decimal decimalStartZeit)
+            private static string decimalToTimeString(decimal decimalTime)
             {
                 // Turns the fraction back into minutes, e.g. 9.75 gives 0.75*100*60/100 = 45, so
                 // "9:45"; hours are not zero-padded.
-                var minutePart = Math.Round(((decimalStartZeit - Math.Floor(decimalStartZeit))*100)*60/100);
-                return Math.Floor(decimalStartZeit) + ":" + (minutePart < 10 ? "0" + minutePart.ToString(CultureInfo.InvariantCulture) : minutePart.ToString(CultureInfo.InvariantCulture));
+                var minutePart = Math.Round(((decimalTime - Math.Floor(decimalTime))*100)*60/100);
+                return Math.Floor(decimalTime) + ":" + (minutePart < 10 ? "0" + minutePart.ToString(CultureInfo.InvariantCulture) : minutePart.ToString(CultureInfo.InvariantCulture));
             }
 
             public decimal DecimalStartzeit { get; set; }
