@@ -182,7 +182,7 @@ namespace PelmeRex
         {
             CultureInfo culture = CultureInfo.CreateSpecificCulture(newLocale);
             // The short date pattern is overridden on the culture used for formatting and parsing.
-            // The UI culture at line 156 is created separately and keeps its default pattern.
+            // The UI culture below is created separately and keeps its default pattern.
             culture.DateTimeFormat.ShortDatePattern = shortDatePattern;
 
             Thread.CurrentThread.CurrentCulture = culture;
